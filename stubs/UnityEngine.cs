@@ -80,7 +80,7 @@ namespace UnityEngine {
 		internal static float time;
 		internal static List<IEnumerator> running = new ();
 
-		// Plays frames for the given seconds: each frame steps every coroutine whose wait is over.
+		// Plays frames for the given seconds, stepping each coroutine whose wait is over.
 		public static void Run (float seconds) {
 			for (float end = time + seconds - .01f; time < end; time += .02f)
 				foreach (var e in running.ToArray ())

@@ -21,6 +21,7 @@ public class RaceTests {
 		Assert.Equal ("GO!", r.countdown.GetComponent<Text> ().text);
 		Engine.Run (.6f);
 		Assert.False (r.countdown.carwall.activeSelf);
+		Assert.True (r.countdown.carwall2.GetComponent<Collider> ().isTrigger);
 		PlayerPrefs.SetInt ("finish", 1);
 		Engine.Run (.02f);
 		PlayerPrefs.SetInt ("finish", 0);
