@@ -33,9 +33,7 @@ public class Countdown : MonoBehaviour {
 	void Update () {
 
 		// This is polled every frame. Once "finish" is 1, the wall closes the track again.
-		int finish = PlayerPrefs.GetInt ("finish");
-
-		if (finish == 1) {
+		if (PlayerPrefs.GetInt ("finish") == 1) {
 			carwall.SetActive (true);
 		}
 
